@@ -27,12 +27,12 @@ namespace BF2Starter
                 // so a host with several addresses always uses AddressList[0].
                 IPHostEntry vHostEntry = Dns.GetHostEntry(vHost);    
                                     textIPAdresse.Text = vHostEntry.AddressList[0].ToString();
+                buttonSpielebeimir.Visible = true;
             }
             catch (Exception)
             {
                 // On a failed lookup the server button is hidden, so no redirect can be written
-                // with a stale or empty address; the retry button calls this again but never makes
-                // the button visible again.
+                // with a stale or empty address; a successful retry makes the button visible again.
                 MessageBox.Show("Es gibt Probleme mit der Adresse von " + vHost);
                 buttonSpielebeimir.Visible = false;
             }
