@@ -44,12 +44,19 @@ namespace BF2Starter
             {
                 String vIP = textIPAdresse.Text;
                 // Writing under the system drivers folder needs administrator rights; a failure
-                // here is not caught and ends the click handler before any program starts.
-                using (StreamWriter sw = new StreamWriter(@"C:/WINDOWS/system32/drivers/etc/HOSTS.ICS"))
+                // here shows a message and the selected programs still start.
+                try
                 {
-                    // The file holds one line mapping the stats host name to the resolved address;
-                    // StreamWriter overwrites any earlier content rather than appending.
-                    sw.Write(vIP.ToString() + " " + "BF2web.gamespy.com");
+                    using (StreamWriter sw = new StreamWriter(@"C:/WINDOWS/system32/drivers/etc/HOSTS.ICS"))
+                    {
+                        // The file holds one line mapping the stats host name to the resolved address;
+                        // StreamWriter overwrites any earlier content rather than appending.
+                        sw.Write(vIP.ToString() + " " + "BF2web.gamespy.com");
+                    }
+                }
+                catch
+                {
+                    MessageBox.Show("Es gibt Probleme beim Schreiben der Datei HOSTS.ICS");
                 }
             }
             else

@@ -173,6 +173,22 @@ namespace BF2Starter.Tests
         }
 
         [Fact]
+        public void SpielenBeiDenNachtfalken_HostsIcsNichtSchreibbar_MeldetEsUndStartetProgramme()
+        {
+            ImEigenenThread(() =>
+            {
+                Directory.CreateDirectory(HostsIcs);
+                var form = Starte();
+                Finde<CheckBox>(form, "checkInGameAnzeige").Checked = true;
+
+                Finde<Button>(form, "buttonSpielebeimir").PerformClick();
+
+                Assert.Equal(new[] { "Es gibt Probleme beim Schreiben der Datei HOSTS.ICS" }, vMeldungen);
+                Assert.Equal(new[] { "BF2.lnk", "BF2CC.exe", "TeamSpeak.exe" }, WarteAufLog(3).Select(z => z.Split(' ')[0]).OrderBy(z => z));
+            });
+        }
+
+        [Fact]
         public void SpielenBeiDenNachtfalken_ProgrammFehlt_MeldetEsUndStartetDieAnderen()
         {
             ImEigenenThread(() =>
