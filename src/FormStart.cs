@@ -51,7 +51,7 @@ namespace BF2Starter
                     {
                         // The file holds one line mapping the stats host name to the resolved address;
                         // StreamWriter overwrites any earlier content rather than appending.
-                        sw.Write(vIP.ToString() + " " + "BF2web.gamespy.com");
+                        sw.Write(vIP + " " + "BF2web.gamespy.com");
                     }
                 }
                 catch
@@ -103,10 +103,9 @@ namespace BF2Starter
                     string vOptionen_Chanel = "?channel=" + Properties.Settings.Default.vTSChanel;
                     string vOptionen_Subchannel = "?subchannel=" + Properties.Settings.Default.vTSSubChannel;
                     string vOptionen_Channelpasswort = "?channelpassword=" + Properties.Settings.Default.vTSChannelpassword;
-                    string vOptionen = "";
                     // Every option is appended even when its setting is empty, so the voice client
                     // receives the parameter with a blank value.
-                    vOptionen = vOptionen_Adresse + vOptionen_Nickname + vOptionen_Loginname + vOptionen_Passwort + vOptionen_Chanel + vOptionen_Subchannel + vOptionen_Channelpasswort;
+                    string vOptionen = vOptionen_Adresse + vOptionen_Nickname + vOptionen_Loginname + vOptionen_Passwort + vOptionen_Chanel + vOptionen_Subchannel + vOptionen_Channelpasswort;
                     System.Diagnostics.Process.Start(vTSPath, vOptionen);
                 }
                 catch
@@ -121,8 +120,7 @@ namespace BF2Starter
                 {
                     string vBF2CCPath = Properties.Settings.Default.vBF2CCVerzeichnis + @"\BF2CC.exe";
                     string vBF2CCOptionen = "";
-                    string vBF2CCOptionen1 = vBF2CCOptionen;
-                    Process.Start(vBF2CCPath, vBF2CCOptionen1);
+                    Process.Start(vBF2CCPath, vBF2CCOptionen);
                 }
                 catch
                 {
@@ -136,8 +134,7 @@ namespace BF2Starter
                 {
                     string vBF2Path = Properties.Settings.Default.vBF2Link ;
                     string vBF2Optionen = "";
-                    string vBF2Optionen1 = vBF2Optionen;
-                    Process.Start(vBF2Path, vBF2Optionen1);
+                    Process.Start(vBF2Path, vBF2Optionen);
                 }
                 catch
                 {
